@@ -27,7 +27,7 @@ foreach (var card in cards)
     card.SendMessage("Start");
 
 foreach (var name in args)
-    cards.Find(card => card.name == name)?.SendMessage("OnMouseDown");
+    GameObject.Find(name)?.SendMessage("OnMouseDown");
 
 string layout = "";
 float end = Time.realtimeSinceStartup + 8.5f;
