@@ -6,10 +6,10 @@ using UnityEngine;
 public class meninasCard2Script : MonoBehaviour
 {
     // Objetos
-    private GameObject meninas;
     /// <summary>
     /// GameObject.Find only sees active objects, so these must be active when Start runs.
     /// </summary>
+    private GameObject meninas;
     private GameObject davinci;
     private GameObject grito;
     private GameObject guernica;
