@@ -38,9 +38,9 @@ public class CardTests
     public void PaintingsMoveOneSlotEveryTwoSecondsAndComeHomeAfterFour()
     {
         string[] names = { "meninas", "davinci", "grito", "guernica" };
-        var paintings = new GameObject[4];
-        var home = new Vector3[4];
-        for (int i = 0; i < 4; i++)
+        var paintings = new GameObject[names.Length];
+        var home = new Vector3[names.Length];
+        for (int i = 0; i < names.Length; i++)
         {
             paintings[i] = new GameObject(names[i]);
             paintings[i].transform.position = home[i] = new Vector3(i, 0, 0);
@@ -62,11 +62,11 @@ public class CardTests
             if (move == 1)
             {
                 Assert.True(Time.realtimeSinceStartup - started >= 2, "moved before two seconds");
-                for (int i = 0; i < 4; i++)
-                    Assert.Equal(home[(i + 1) % 4], paintings[i].transform.position);
+                for (int i = 0; i < names.Length; i++)
+                    Assert.Equal(home[(i + 1) % names.Length], paintings[i].transform.position);
             }
         }
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < names.Length; i++)
             Assert.Equal(home[i], paintings[i].transform.position);
     }
 }
